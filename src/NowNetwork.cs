@@ -1,0 +1,28 @@
+/*
+ * Blinks the image on the object named on1 while flags[0] marks the device offline, toggling its
+ * visibility once per interval seconds.
+ */
+using UnityEngine;
+using UnityEngine.UI;
+
+public class NowNetwork : MonoBehaviour {
+	public GameObject den1;
+
+	private float nextTime;
+	public float interval = 1f;
+	
+	void Start()
+	{
+		nextTime = Time.time;
+		den1 = GetComponent <GameObject> ();
+	}
+	
+	void Update () {
+		if (Time.time > nextTime && SingletonMonoBehaviour<FlagManager>.Instance.flags[0])
+		{
+			GameObject.Find("on1").GetComponent<Image>().enabled = !GameObject.Find("on1").GetComponent<Image>().enabled;
+			// Adding interval to the previous deadline keeps the toggles on a fixed grid.
+			nextTime += interval;
+		}
+	}
+}
