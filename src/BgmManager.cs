@@ -1,6 +1,7 @@
 /*
  * Scene singleton that owns the background-music AudioSource. On start it copies the volume into
- * slider3, then plays the music or stops it when flags[149] is set. The slider handler writes the
+ * slider3, then plays the music or stops it when flags[149] is set; BgmStop sets that flag and
+ * BgmPlay clears it, so the switch is remembered across scenes. The slider handler writes the
  * value back. The volume window slides in to x = 0 and out to x = -4500, each over 1 second.
  */
 using UnityEngine;
@@ -28,11 +29,13 @@ public class BgmManager : SingletonMonoBehaviour<BgmManager>
 
 	public void BgmPlay()
 	{
+		SingletonMonoBehaviour<FlagManager>.Instance.flags[149] = false;
 		AudioSource_BGM.Play();
 	}
 	
 	public void BgmStop()
 	{
+		SingletonMonoBehaviour<FlagManager>.Instance.flags[149] = true;
 		AudioSource_BGM.Stop();
 	}
 

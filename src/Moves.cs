@@ -46,6 +46,21 @@ public class Moves : MonoBehaviour
 	//複数回に分けて実装してるのはunity5.5アップデートによる挙動不審対策です。
 
 
+	//アイテム選択
+	/// <summary>
+	/// Inventory slot button: selects the item in slot no (1 to 10) by setting flag 10+no and
+	/// clearing the other item flags 11 to 20, and shows only that slot's frame.
+	/// </summary>
+	public void ItemSelect(int no)
+	{
+		GameObject[] waku = { Waku1, Waku2, Waku3, Waku4, Waku5, Waku6, Waku7, Waku8, Waku9, Waku10 };
+		for (int i = 1; i <= 10; i++)
+		{
+			FlagManager.Instance.flags[10 + i] = (i == no);
+			waku[i - 1].SetActive(i == no);
+		}
+	}
+
 	//セーブ
 	public void Save() {
 		// Writes one PlayerPrefs int per flag, 1 for true and 0 for false. The key uses the flag
