@@ -37,6 +37,8 @@ public static class Program
 		["AudioManager"] = typeof(AudioSource), ["EndSystem"] = typeof(AudioSource), ["FadeManager"] = typeof(Image), ["TextLocalizer"] = typeof(Text),
 	};
 	static readonly Dictionary<string, string> FoundByName = new Dictionary<string, string> { ["nowload"] = "NowLoading", ["NowNetwork"] = "on1" };
+	// Panels that the scenes place away from x 0: the exit dialog waits off screen.
+	static readonly Dictionary<string, float> PlacedAt = new Dictionary<string, float> { ["end1"] = 4500 };
 	static readonly Dictionary<string, string> SliderHandlers = new Dictionary<string, string> { ["slider3"] = "BgmManager.click_slider" };
 	static readonly Assembly Game = typeof(FlagManager).Assembly;
 
@@ -108,6 +110,10 @@ public static class Program
 					f.SetValue(c, array);
 				}
 			}
+		}
+		foreach (var placed in PlacedAt)
+		{
+			if (made.TryGetValue(placed.Key, out var panel)) panel.transform.localPosition = new Vector3(placed.Value, 0, 0);
 		}
 	}
 
