@@ -1,7 +1,8 @@
 /*
  * The start: plays Unity's part for the game in src/. It builds each scene from its list of
  * components, fills their inspector fields by one rule (one object per field name, UI objects
- * carrying an Image, placeholder sprites and clips), then reads commands from standard input:
+ * carrying an Image, placeholder sprites and clips, a null string holding its field name), then
+ * reads commands from standard input:
  *   Class.Method [arg]  tap the button wired to that handler, then run one frame
  *   wait SECONDS        run that much game time at 30 frames a second
  *   back                press Android's Back key
@@ -37,8 +38,13 @@ public static class Program
 		["AudioManager"] = typeof(AudioSource), ["EndSystem"] = typeof(AudioSource), ["FadeManager"] = typeof(Image), ["TextLocalizer"] = typeof(Text),
 	};
 	static readonly Dictionary<string, string> FoundByName = new Dictionary<string, string> { ["nowload"] = "NowLoading", ["NowNetwork"] = "on1" };
-	// Panels that the scenes place away from x 0: the exit dialog waits off screen.
-	static readonly Dictionary<string, float> PlacedAt = new Dictionary<string, float> { ["end1"] = 4500 };
+	// Panels that the scenes place away from x 0, where their close handlers put them.
+	static readonly Dictionary<string, float> PlacedAt = new Dictionary<string, float>
+	{
+		["end1"] = 4500, ["Howto"] = -3000, ["storywindow"] = -7500, ["Mneuwindow"] = 3000, ["SNSwindow"] = -6500, ["BgmWindow"] = -4500,
+	};
+	// Objects that the scenes hold hidden: the item frames until an item is selected.
+	static readonly string[] StartHidden = Enumerable.Range(1, 10).Select(n => "Waku" + n).ToArray();
 	static readonly Dictionary<string, string> SliderHandlers = new Dictionary<string, string> { ["slider3"] = "BgmManager.click_slider" };
 	static readonly Assembly Game = typeof(FlagManager).Assembly;
 
@@ -92,14 +98,18 @@ public static class Program
 		{
 			var go = Make(name, null).gameObject;
 			components.Add(go.AddComponent(Game.GetType(name)));
-			if (Companions.TryGetValue(name, out var companion)) go.AddComponent(companion);
+			if (Companions.TryGetValue(name, out var companion) && go.AddComponent(companion) is Text text) text.text = name;
 			if (FoundByName.TryGetValue(name, out var found)) Make(found, typeof(Image));
 		}
 		foreach (var c in components)
 		{
 			foreach (var f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
 			{
-				if (Fillable(f.FieldType))
+				if (f.FieldType == typeof(string) && f.GetValue(c) == null)
+				{
+					f.SetValue(c, f.Name);
+				}
+				else if (Fillable(f.FieldType))
 				{
 					f.SetValue(c, Value(f.FieldType, f.Name));
 				}
@@ -114,6 +124,10 @@ public static class Program
 		foreach (var placed in PlacedAt)
 		{
 			if (made.TryGetValue(placed.Key, out var panel)) panel.transform.localPosition = new Vector3(placed.Value, 0, 0);
+		}
+		foreach (var name in StartHidden)
+		{
+			if (made.TryGetValue(name, out var hidden)) hidden.gameObject.SetActive(false);
 		}
 	}
 
@@ -169,7 +183,16 @@ public static class Program
 			Console.WriteLine("No button for " + target + " in this scene");
 			return false;
 		}
-		var args = method.GetParameters().Select(p => Convert.ChangeType(arg, p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
+		object[] args;
+		try
+		{
+			args = method.GetParameters().Select(p => Convert.ChangeType(arg, p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
+		}
+		catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
+		{
+			Console.WriteLine("The argument " + (arg == null ? "(none)" : "\"" + arg + "\"") + " does not fit " + target);
+			return false;
+		}
 		try
 		{
 			method.Invoke(component, args);
@@ -195,6 +218,8 @@ public static class Program
 			if (image != null && image.color.a != 1) s += " alpha=" + image.color.a.ToString("0.##", CultureInfo.InvariantCulture);
 			var text = go.GetComponent<Text>();
 			if (text != null && text.text != null) s += " text=\"" + text.text + "\"";
+			var audio = go.GetComponent<AudioSource>();
+			if (audio != null && audio.volume != 1) s += " volume=" + audio.volume.ToString("0.##", CultureInfo.InvariantCulture);
 			Console.WriteLine(s);
 		}
 	}

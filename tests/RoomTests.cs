@@ -207,8 +207,6 @@ public class RoomTests : Play
 		Program.Start();
 		Do("MovesTitle.LoadScene");
 		while (Host.sceneName != "room1") Host.Frame();
-		Obj("Howto").transform.localPosition = new Vector3(-3000, 0, 0);
-		Obj("storywindow").transform.localPosition = new Vector3(-7500, 0, 0);
 		Do("wait 1.1");
 		Assert.Equal(-3000, X("Howto"));
 		Assert.Equal(-7500, X("storywindow"));
