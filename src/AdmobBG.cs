@@ -1,7 +1,7 @@
 /*
  * Keeps one interstitial loaded and shows it when the app returns from the background, unless flag
  * 150 says a video ad caused the pause. Load1 is switched on while the ad shows. Closing the ad
- * requests a replacement, hides Load1 and clears the flag.
+ * requests a replacement, hides Load1 and clears the flag. Each replacement destroys the ad before it.
  */
 using UnityEngine;
 using GoogleMobileAds.Api;
@@ -45,6 +45,7 @@ public class AdmobBG: MonoBehaviour
             }
             else
             {
+                is_close_interstitial = true;
                 // インタースティシャル広告リクエストの作成
                 RequestInterstitial();
                 // When nothing was shown, because the ad was not loaded or a video caused the
@@ -78,6 +79,7 @@ public class AdmobBG: MonoBehaviour
     //インタースティシャル広告閉じた時の処理
     public void HandleInterstitialClosed(object sender, EventArgs args)
     {
+        is_close_interstitial = true;
         RequestInterstitial();
         Load1.SetActive(false);
         SingletonMonoBehaviour<FlagManager>.Instance.flags[150] = false;

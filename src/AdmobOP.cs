@@ -1,7 +1,7 @@
 /*
  * Shows the launch interstitial. Awake requests the ad and checks it 8 seconds later, showing it
  * only if it has loaded by then. Closing the ad marks the old instance for destruction and removes
- * the nowload object.
+ * the nowload object; the marked instance is destroyed with this component.
  */
 using System;
 using UnityEngine;
@@ -64,5 +64,13 @@ public class AdmobOP : MonoBehaviour
         // Marks the ad so that a later RequestInterstitial destroys it before creating a new one.
         is_close_interstitial = true;
         Destroy(nowload);
+    }
+    void OnDestroy()
+    {
+        // No later RequestInterstitial comes on this screen, so the closed ad is released here.
+        if (is_close_interstitial)
+        {
+            interstitial.Destroy();
+        }
     }
 }

@@ -14,15 +14,15 @@ public class NowNetwork : MonoBehaviour {
 	void Start()
 	{
 		nextTime = Time.time;
-		den1 = GetComponent <GameObject> ();
+		den1 = gameObject;
 	}
 	
 	void Update () {
 		if (Time.time > nextTime && SingletonMonoBehaviour<FlagManager>.Instance.flags[0])
 		{
 			GameObject.Find("on1").GetComponent<Image>().enabled = !GameObject.Find("on1").GetComponent<Image>().enabled;
-			// Adding interval to the previous deadline keeps the toggles on a fixed grid.
-			nextTime += interval;
+			// Counting from this toggle keeps to one toggle per interval after a long time online.
+			nextTime = Time.time + interval;
 		}
 	}
 }

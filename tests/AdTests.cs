@@ -24,11 +24,13 @@ public class AdTests : Play
 		NewGame();
 		string printed = Do("pause", "resume");
 		Assert.Contains(": shown", printed);
+		Assert.Matches("interstitial #\\d+: destroyed", printed);
 		Assert.EndsWith(": loaded", printed.Trim());
 		Assert.False(Shown("Load1"));
 		Flags[150] = true;
 		printed = Do("pause", "resume");
 		Assert.DoesNotContain(": shown", printed);
+		Assert.Matches("interstitial #\\d+: destroyed", printed);
 		Assert.Contains(": loaded", printed);
 		Assert.False(Flags[150]);
 	}

@@ -282,8 +282,8 @@ public class RoomTests : Play
 		Assert.False(Obj("on1").GetComponent<Image>().enabled);
 		Do("wait 0.2");
 		Assert.False(Shown("NowLoading"));
-		Assert.True(Obj("on1").GetComponent<Image>().enabled);
-		Do("wait 1");
 		Assert.False(Obj("on1").GetComponent<Image>().enabled);
+		Do("wait 1");
+		Assert.True(Obj("on1").GetComponent<Image>().enabled);
 	}
 }
