@@ -38,11 +38,11 @@ public class No50box1Answer : MonoBehaviour
 	{
 		// Start resets the digits without touching the sprites, so each button keeps the image set
 		// in the scene until it is first pressed.
-		buttonNumber[0] = 0;
-		buttonNumber[1] = 0;
-		buttonNumber[2] = 0;
-		buttonNumber[3] = 0;
-		buttonNumber[4] = 0;
+		buttonNumber[0] = NUMBER0;
+		buttonNumber[1] = NUMBER0;
+		buttonNumber[2] = NUMBER0;
+		buttonNumber[3] = NUMBER0;
+		buttonNumber[4] = NUMBER0;
 }
 
 	// Update is called once per frame
@@ -89,9 +89,9 @@ public class No50box1Answer : MonoBehaviour
 		buttonNumber[buttonNo]++;
 		// The digit wraps around: a dial at 9 goes to 10 and is reset to 0, so ten presses bring a
 		// dial back to where it started.
-		if (buttonNumber[buttonNo] > 9)
+		if (buttonNumber[buttonNo] > NUMBER9)
 		{
-			buttonNumber[buttonNo] = 0;
+			buttonNumber[buttonNo] = NUMBER0;
 		}
 		boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
 	}
