@@ -69,7 +69,7 @@ public class MovesTitle : MonoBehaviour
 			// Keys are padded to three digits, so i = 7 gives flag007, matching what Save writes;
 			// a missing key reads as 0 and so as false.
 			string key = string.Format("flag{0:D3}", i);
-			SingletonMonoBehaviour<FlagManager>.Instance.flags[i] = (PlayerPrefs.GetInt(key) == 0) ? false : true;
+			SingletonMonoBehaviour<FlagManager>.Instance.flags[i] = PlayerPrefs.GetInt(key) != 0;
 		}
 	}
 }

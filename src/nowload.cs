@@ -19,8 +19,8 @@ public class nowload : MonoBehaviour
 	{
 		time += Time.deltaTime;
 		
-		if ((time > Del_time)) {
-			loadingImg.gameObject.SetActive (false);
+		if (time > Del_time) {
+			loadingImg.SetActive (false);
 		}
 	}
 }
