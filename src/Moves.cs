@@ -71,7 +71,7 @@ public class Moves : MonoBehaviour
 			string key = string.Format ("flag{0:D3}", i);
 
 			PlayerPrefs.SetInt (key, FlagManager.Instance.flags[i] ? 1 : 0);
-		};
+		}
 	}
 	//ここから
 	public void LRboxno50()//左ボックス
@@ -205,8 +205,7 @@ public class Moves : MonoBehaviour
 		}
 		else if (FlagManager.Instance.flags[111] == false && FlagManager.Instance.flags[107] == true) 
 		{ 
-			STAGE021 ()														
-			;
+			STAGE021 ();
 		}
 		else if (FlagManager.Instance.flags[111] == true && FlagManager.Instance.flags[107] == false) 
 		{ 
