@@ -1,4 +1,4 @@
-// Jobs 17-22: the launch and resume interstitials, banners, the exit dialog, the rewarded video
+// The launch and resume interstitials, banners, the exit dialog, the rewarded video
 // and sharing, on the ad and share stand-ins, then the branches they rest on.
 using System;
 using System.IO;

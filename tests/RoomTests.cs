@@ -1,5 +1,4 @@
-// Room play in room1, reached from the title as a player goes: jobs 5-12, 14, 15, 23 and 24,
-// then the rules they rest on.
+// Room play in room1, reached from the title as a player goes, then the rules it rests on.
 using System;
 using UnityEngine;
 using UnityEngine.UI;

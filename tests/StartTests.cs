@@ -1,4 +1,4 @@
-// Jobs 1-4, 13 and 16: the title, starting and continuing a game, saving, and the endings.
+// The title, starting and continuing a game, saving, and the endings.
 using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
